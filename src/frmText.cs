@@ -246,6 +246,7 @@ namespace RenbeNix
             cboTextEDisplay.SelectedIndex = 0;
             cboTextSFont.SelectedIndex = 0;
             SerialInital();
+            tabControl1.SelectedTab = tabPage2;
             tabPage1.Parent = null;
         }
 
