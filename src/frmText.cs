@@ -885,6 +885,16 @@ namespace RenbeNix
                             CurrBaudRate = Convert.ToInt32(this.cboSerialBaud.Text);
                             this.spMain.BaudRate = CurrBaudRate;
                             this.spMain.Open();
+                            if (Type.GetType("Mono.Runtime") != null) //Mono 不触发 DataReceived，轮询接收
+                                new Thread(delegate()
+                                {
+                                    while (spMain.IsOpen)
+                                    {
+                                        try { if (spMain.BytesToRead > 0) spMain_DataReceived(spMain, null); }
+                                        catch { }
+                                        Thread.Sleep(10);
+                                    }
+                                }) { IsBackground = true }.Start();
 
                         }
                     }

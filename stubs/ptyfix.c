@@ -1,0 +1,31 @@
+/* Stand-in for a serial line's modem-control lines on a pseudo-terminal.
+ * Loaded with LD_PRELOAD into mono: a pty has no DTR/RTS/CTS lines, so the kernel answers
+ * TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC with ENOTTY and Mono's SerialPort.Open fails.
+ * Where the real ioctl fails so for those requests, this one returns 0 (TIOCMGET reads 0). */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    va_list ap;
+    void *arg;
+    int r;
+
+    va_start(ap, request);
+    arg = va_arg(ap, void *);
+    va_end(ap);
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+    r = real_ioctl(fd, request, arg);
+    if (r == -1 && errno == ENOTTY && (request == TIOCMGET || request == TIOCMSET ||
+                                       request == TIOCMBIS || request == TIOCMBIC)) {
+        if (request == TIOCMGET)
+            *(int *)arg = 0;
+        return 0;
+    }
+    return r;
+}
