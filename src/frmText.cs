@@ -320,7 +320,7 @@ namespace RenbeNix
                 foreach (string strfilename1 in strfilename)
                 {
                     string StrFile = strfilename1;
-                    int num = StrFile.LastIndexOf("\\");
+                    int num = StrFile.LastIndexOf(Path.DirectorySeparatorChar);
                     string str_name = StrFile.Substring(num + 1);//把文件名赋值给这个变量，但不带路径
 
                     string str_file = "*.hzk;*.dzk";
@@ -328,7 +328,7 @@ namespace RenbeNix
                     if (str_file.IndexOf(str_current.ToLower()) != -1 && str_current != "")
                     {
                         dgvPictureList.Rows.Add(1);
-                        dgvPictureList.Rows[dgvPictureList.RowCount - 1].Cells[1].Value = strPath.ToString() + "\\" + str_name.ToString();
+                        dgvPictureList.Rows[dgvPictureList.RowCount - 1].Cells[1].Value = strPath.ToString() + Path.DirectorySeparatorChar + str_name.ToString();
                         dgvPictureList.Rows[dgvPictureList.RowCount - 1].Cells[0].Value = nudTextCFont.Value++;
                     }
                 }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -81,6 +83,18 @@ namespace RenbeNix.Tests
             }
             return done();
         }
+
+        // What the Choose Font dialog hands on: the file picked, and the YES (all in its folder) answer.
+        public static void Choose(frmText form, string file, bool all)
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(frmText).GetField("fileselAll", flags).SetValue(form, all);
+            typeof(frmText).GetMethod("ofdTextFont_FileOk", flags)
+                .Invoke(form, new object[] { new OpenFileDialog { FileName = file }, new CancelEventArgs() });
+        }
+
+        public static string[] Column(frmText form, int cell) =>
+            Find<DataGridView>(form, "dgvPictureList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[cell].Value.ToString()).ToArray();
 
         // Shows the window and clicks Open Port on the module's port at this baud rate.
         public static frmText OpenPort(string baud)
