@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RenbeNix;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -15,14 +14,12 @@ namespace RenbeNix.Tests
             {
                 form.Show();
                 Application.DoEvents();
-                var tabs = (TabControl)form.Controls.Find("tabControl1", true)[0];
-                Assert.Equal("User Fonts", tabs.SelectedTab.Text);
-                Assert.True(form.Controls.Find("dgvPictureList", true)[0].Visible);
-                var port = (ToolStripComboBox)((ToolStrip)form.Controls.Find("toolStrip2", true)[0]).Items["cboSerialName"];
-                Assert.Equal("Refresh", port.Items[0]);
-                Assert.NotNull(form.Controls.Find("btnPictureUp", true)[0].BackgroundImage);
-                Assert.NotNull(form.Controls.Find("btnPictureDown", true)[0].BackgroundImage);
-                Assert.Contains("0x24", form.Controls.Find("label5", true)[0].Text);
+                Assert.Equal("User Fonts", Ui.Find<TabControl>(form, "tabControl1").SelectedTab.Text);
+                Assert.True(Ui.Find<DataGridView>(form, "dgvPictureList").Visible);
+                Assert.Equal("Refresh", ((ToolStripComboBox)Ui.Item(form, "cboSerialName")).Items[0]);
+                Assert.NotNull(Ui.Find<Button>(form, "btnPictureUp").BackgroundImage);
+                Assert.NotNull(Ui.Find<Button>(form, "btnPictureDown").BackgroundImage);
+                Assert.Contains("0x24", Ui.Find<Label>(form, "label5").Text);
                 form.Close();
             }
         }
