@@ -655,6 +655,7 @@ namespace RenbeNix
             this.dgvPictureList.Name = "dgvPictureList";
             this.dgvPictureList.RowHeadersVisible = false;
             this.dgvPictureList.RowTemplate.Height = 23;
+            this.dgvPictureList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvPictureList.Size = new System.Drawing.Size(615, 306);
             this.dgvPictureList.TabIndex = 55;
             this.dgvPictureList.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPictureList_CellEnter);

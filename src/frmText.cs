@@ -334,6 +334,7 @@ namespace RenbeNix
                 }
 
             }
+            dgvPictureList.RefreshEdit();
             dgvPictureList.Rows[0].Selected = true;
         }
 

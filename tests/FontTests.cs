@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,18 +42,29 @@ namespace RenbeNix.Tests
                 Assert.All(paths, p => Assert.True(File.Exists(p)));
 
                 var list = Ui.Find<DataGridView>(form, "dgvPictureList");
-                list.Rows[2].Selected = true;
+                Click(list, 2);
                 Ui.Find<Button>(form, "btnPictureUp").PerformClick();
                 Assert.Equal(new[] { paths[0], paths[2], paths[1] }, Ui.Column(form, 1));
                 Assert.Equal(1, list.SelectedRows[0].Index);
                 Ui.Find<Button>(form, "btnPictureDown").PerformClick();
                 Assert.Equal(paths, Ui.Column(form, 1));
 
+                Click(list, 0);
                 Ui.Find<Button>(form, "btnPictureDelOne").PerformClick();
-                Assert.Equal(new[] { paths[0], paths[1] }, Ui.Column(form, 1));
+                Assert.Equal(new[] { paths[1], paths[2] }, Ui.Column(form, 1));
                 Ui.Find<Button>(form, "btnPictureDelAll").PerformClick();
                 Assert.Empty(Ui.Column(form, 1));
             }
+        }
+
+        // A left click on the row's Path cell, as the mouse gives it.
+        static void Click(DataGridView list, int row)
+        {
+            var cell = list.GetCellDisplayRectangle(1, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { e });
+            Assert.Equal(new[] { row }, list.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
         }
 
         [Fact]
