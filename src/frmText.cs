@@ -55,8 +55,11 @@ namespace RenbeNix
             if (strText == "")
                 return;
             string[] pos = strText.Split(',');
-            if (pos.Length == 2)
+            int x, y;
+            if (pos.Length == 2 && pos[0] != "" && int.TryParse(pos[1], out y))
             {
+                if (int.TryParse(pos[0], out x) && x <= 0xFFFF)//帧中横坐标占两字节
+                    return;
                 MessageBox.Show("横坐标越界");
                 t.Focus();
                 return;
@@ -87,6 +90,8 @@ namespace RenbeNix
                     {
                         MessageBox.Show("坐标设置为空");
                     }
+                    else if (txtTextSCoordinate.Text.Split(',').Length != 2)
+                        MessageBox.Show("错误的坐标格式");
                     else
                     {
                         data = new byte[arrText.Length + 10];
@@ -124,6 +129,7 @@ namespace RenbeNix
                         data[arrText.Length + 7] = 0x33;
                         data[arrText.Length + 8] = 0xc3;
                         data[arrText.Length + 9] = 0x3c;
+                        spMainSend(data, "Send Text", true);
 
                     }
                 }
@@ -142,6 +148,8 @@ namespace RenbeNix
                     {
                         MessageBox.Show("坐标设置为空");
                     }
+                    else if (txtTextECoordinate.Text.Split(',').Length != 2)
+                        MessageBox.Show("错误的坐标格式");
                     else
                     {
                         switch (cboTextECode.SelectedIndex)
@@ -234,6 +242,7 @@ namespace RenbeNix
                         data[arrText.Length + 14] = 0x33;
                         data[arrText.Length + 15] = 0xc3;
                         data[arrText.Length + 16] = 0x3c;
+                        spMainSend(data, "Send Text", true);
                     }
 
                 }
@@ -504,13 +513,14 @@ namespace RenbeNix
                     }
                     data2[0] = (byte)(crc >> 8);
                     data2[1] = (byte)(crc & 0xff);
+                    spMainSend(data2, "", false);
                 }
                 else
                 {
                     int newlen = buffer.Length;
-                    for (short n = 0; n <= buffer.Length / 0x100000; n++)
+                    for (short n = 0; n <= (buffer.Length - 1) / 0x100000; n++)
                     {
-                        byte[] tempdata = new byte[0x100000];
+                        byte[] tempdata = new byte[Math.Min(newlen, 0x100000)];
                         for (int j = 0; j < Math.Min(newlen, 0x100000); j++)//判断最后一包的数据量，不应超过总数据-n*0x100000
                         {
                             tempdata[j] = buffer[n * 0x100000 + j];
@@ -518,7 +528,7 @@ namespace RenbeNix
                         newlen -= 0x100000;
                         datalist.Add(tempdata);
                     }
-                    for (short n = 0; n <= 0; n++)
+                    for (short n = 0; n < datalist.Count; n++)
                     {
                         byte[] data = { 0xaa, 0x7c, (byte)(nudTextCFont.Value + n), 0xcc, 0x33, 0xc3, 0x3c };
                         fontcheck = true;
@@ -536,6 +546,7 @@ namespace RenbeNix
                             Thread.Sleep(2500);
                             data2[0] = (byte)(crc >> 8);
                             data2[1] = (byte)(crc & 0xff);
+                            spMainSend(data2, "", false);
                         }
                         else
                         {
@@ -699,6 +710,8 @@ namespace RenbeNix
             {
                 MessageBox.Show("Coordinate is null");
             }
+            else if (textBox1.Text.Split(',').Length != 2 || textBox2.Text.Split(',').Length != 2)
+                MessageBox.Show("Coordinate format is x,y");
             else
             {
                 byte[] data = new byte[14];
@@ -761,9 +774,11 @@ namespace RenbeNix
                     if (dataar[n] == 0x3c)
                     {
                         byte[] getData;
-                        switch (pn[1])
+                        switch (pn.Count > 1 ? pn[1] : -1)
                         {
                             case 0x00:
+                                if (pn.Count < 12)
+                                    break;
                                 getData = new byte[4];
                                 getData[0] = pn[5];
                                 getData[1] = pn[6];
@@ -776,6 +791,9 @@ namespace RenbeNix
                                     + "\nDisplay screen config mode:0x" + mode1.ToString("X2")
                                     + "\nTouchscreen config mode:0x" + mode3.ToString("X2"), "Communicate SUCCESSFUL!",
                                     MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            case 0x7c://字库校验返回
+                                fontcheck = false;
                                 break;
                             default:
                                 break;
@@ -883,7 +901,8 @@ namespace RenbeNix
                             {
                                 CurrBaudRate = 900000;
                             }
-                            CurrBaudRate = Convert.ToInt32(this.cboSerialBaud.Text);
+                            else
+                                CurrBaudRate = Convert.ToInt32(this.cboSerialBaud.Text);
                             this.spMain.BaudRate = CurrBaudRate;
                             this.spMain.Open();
                             if (Type.GetType("Mono.Runtime") != null) //Mono 不触发 DataReceived，轮询接收
@@ -939,7 +958,7 @@ namespace RenbeNix
                 SendFont = true;
                 string path = dgvPictureList.Rows[i].Cells[1].Value.ToString();
                 int index = System.Convert.ToInt16(dgvPictureList.Rows[i].Cells[0].Value.ToString());
-                nudTextCFont.Value = System.Convert.ToInt16(index.ToString());
+                this.Invoke(new MethodInvoker(delegate { nudTextCFont.Value = System.Convert.ToInt16(index.ToString()); }));
                 SetLabel2("Response Waiting");
                 SetLabel3("Hint : Send file which is position:[" + index.ToString() + "]");
                 FileStream myFileStream = File.OpenRead(path);     //加载文件
@@ -985,7 +1004,7 @@ namespace RenbeNix
                 {
                     int newlen = buffer.Length;
 
-                    for (short n = 0; n <= buffer.Length / 0x100000; n++)
+                    for (short n = 0; n <= (buffer.Length - 1) / 0x100000; n++)
                     {
                         byte[] tempdata = new byte[Math.Min(newlen, 0x100000)];
                         for (int j = 0; j < Math.Min(newlen, 0x100000); j++)//判断最后一包的数据量，不应超过总数据-n*0x100000
@@ -1011,11 +1030,11 @@ namespace RenbeNix
                                 System.Threading.Thread.Sleep(100);
                                 num++;
                             }
-                            if (SendFont)
+                            if (lblTextCNote.Text.Substring(0, 2) == "Pl")
                             {
                                 spMainSend(datalist[n], "", false);
                                 asd += datalist[n].Length;
-                                nudTextCFont.Value++; //反馈后自增 下一字体编号  
+                                this.Invoke(new MethodInvoker(delegate { nudTextCFont.Value++; })); //反馈后自增 下一字体编号  
                                 num = 0;
                                 while (SendFont)
                                 {

@@ -5,7 +5,8 @@
  *   AA F2 F2 F2 5A A5 NN ...  -> "Please send the font file\r\n", then takes every byte that follows
  *                                as the font for position NN; once the line is quiet for 100 ms it
  *                                stores them in DIR/NN.bin and answers "** N bytes Saved OK\r\n".
- * Other frames are only printed. Runs until killed; removes LINK on SIGTERM or SIGINT. */
+ * Other frames are only printed. On SIGUSR1 it sends one stray byte 0x3C, as line noise.
+ * Runs until killed; removes LINK on SIGTERM or SIGINT. */
 #define _GNU_SOURCE
 #include <fcntl.h>
 #include <poll.h>
@@ -18,12 +19,20 @@
 #include <unistd.h>
 
 static const char *link_path;
+static int master;
 
 static void on_signal(int sig)
 {
     (void)sig;
     unlink(link_path);
     _exit(0);
+}
+
+static void on_noise(int sig)
+{
+    (void)sig;
+    if (write(master, "<", 1) != 1)
+        _exit(1);
 }
 
 static void answer(int fd, const void *data, size_t len)
@@ -39,7 +48,7 @@ int main(int argc, char **argv)
                                                0x01, 0x00, 0x02, 0xCC, 0x33, 0xC3, 0x3C };
     unsigned char frame[256], buf[65536], *font = NULL;
     size_t flen = 0, fontlen = 0, fontcap = 0;
-    int master, slave, fontpos = -1;
+    int slave, fontpos = -1;
     struct termios tio;
     struct stat st;
 
@@ -68,13 +77,17 @@ int main(int argc, char **argv)
     }
     signal(SIGTERM, on_signal);
     signal(SIGINT, on_signal);
+    signal(SIGUSR1, on_noise);
 
     for (;;) {
         struct pollfd p = { master, POLLIN, 0 };
         int waiting = fontpos >= 0 && fontlen > 0;
         ssize_t n, i;
+        int ready = poll(&p, 1, waiting ? 100 : -1);
 
-        if (poll(&p, 1, waiting ? 100 : -1) == 0) {
+        if (ready < 0) /* a signal came */
+            continue;
+        if (ready == 0) {
             char path[4096], line[64];
             FILE *f;
 

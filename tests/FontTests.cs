@@ -70,13 +70,15 @@ namespace RenbeNix.Tests
         [Fact]
         public void SendStoresEachFileAtItsPositionsInParts()
         {
-            string small = Font("small.hzk", 5000), big = Font("big.dzk", 0x180000);
+            string small = Font("small.hzk", 5000), big = Font("big.dzk", 0x180000), even = Font("even.hzk", 0x200000);
             using (var module = new LcdModule())
             using (var form = Ui.OpenPort("115200"))
             using (var box = new BoxWatch("congratulations"))
             {
                 Ui.Choose(form, small, false);
                 Ui.Choose(form, big, false);
+                Ui.Choose(form, even, false);
+                Ui.Find<DataGridView>(form, "dgvPictureList").Rows[2].Cells[0].Value = (decimal)0x30; // clear of big.dzk's 0x26
                 Ui.Find<Button>(form, "btnTextCSend").PerformClick();
                 form.Close();
                 Assert.True(form.Visible && !form.IsDisposed);
@@ -85,6 +87,8 @@ namespace RenbeNix.Tests
                 Assert.Equal(File.ReadAllBytes(small), File.ReadAllBytes(Path.Combine(module.Dir, "24.bin")));
                 Assert.Equal(bigBytes.Take(0x100000), File.ReadAllBytes(Path.Combine(module.Dir, "25.bin")));
                 Assert.Equal(bigBytes.Skip(0x100000), File.ReadAllBytes(Path.Combine(module.Dir, "26.bin")));
+                Assert.Equal(File.ReadAllBytes(even).Skip(0x100000), File.ReadAllBytes(Path.Combine(module.Dir, "31.bin")));
+                Assert.DoesNotContain("AA F2 F2 F2 5A A5 32", module.Frames);
             }
         }
 
@@ -102,14 +106,16 @@ namespace RenbeNix.Tests
             }
         }
 
-        [Fact]
-        public void SilentModuleBringsUpTheAlertAndGetsNoFont()
+        [Theory]
+        [InlineData(5000)]
+        [InlineData(0x180000)]
+        public void SilentModuleBringsUpTheAlertAndGetsNoFont(int size)
         {
             using (var module = new LcdModule())
             using (var form = Ui.OpenPort("115200"))
             using (var box = new BoxWatch("Alert"))
             {
-                Ui.Choose(form, Font("a.hzk", 5000), false);
+                Ui.Choose(form, Font("a.hzk", size), false);
                 module.Signal("STOP");
                 Ui.Find<Button>(form, "btnTextCSend").PerformClick();
                 Assert.True(Ui.WaitFor(() => box.Count == 1));

@@ -38,6 +38,11 @@ namespace RenbeNix.Tests
                     Assert.Equal("Open Port", Ui.Item(form, "comBTN").Text);
                     Assert.True(Ui.Item(form, "cboSerialName").Enabled);
                 }
+                using (var form = Ui.OpenPort("921600"))
+                {
+                    Assert.True(form.spMain.IsOpen);
+                    Assert.Equal(900000, form.spMain.BaudRate);
+                }
                 using (var form = Ui.OpenPort(null))
                 {
                     Assert.False(form.spMain.IsOpen);
@@ -53,6 +58,8 @@ namespace RenbeNix.Tests
             using (var form = Ui.OpenPort("115200"))
             using (var box = new BoxWatch("Communicate SUCCESSFUL!"))
             {
+                module.Signal("USR1");
+                Ui.WaitFor(() => false, 200);
                 Ui.Item(form, "toolStripButton2").PerformClick();
                 Assert.True(Ui.WaitFor(() => box.Count == 1));
                 Assert.Contains("AA 00 CC 33 C3 3C", module.Frames);
