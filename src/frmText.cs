@@ -308,7 +308,7 @@ namespace RenbeNix
         private void ofdTextFont_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             OpenFileDialog t = sender as OpenFileDialog;
-            string strPath = Path.GetDirectoryName(t.FileName).ToString();
+            string strPath = Path.GetDirectoryName(t.FileName);
             if (!fileselAll)
             {
                 int index = dgvPictureList.RowCount;
@@ -333,11 +333,11 @@ namespace RenbeNix
                     string str_name = StrFile.Substring(num + 1);//把文件名赋值给这个变量，但不带路径
 
                     string str_file = "*.hzk;*.dzk";
-                    string str_current = Path.GetExtension(str_name).ToString();
+                    string str_current = Path.GetExtension(str_name);
                     if (str_file.IndexOf(str_current.ToLower()) != -1 && str_current != "")
                     {
                         dgvPictureList.Rows.Add(1);
-                        dgvPictureList.Rows[dgvPictureList.RowCount - 1].Cells[1].Value = strPath.ToString() + Path.DirectorySeparatorChar + str_name.ToString();
+                        dgvPictureList.Rows[dgvPictureList.RowCount - 1].Cells[1].Value = strPath + Path.DirectorySeparatorChar + str_name;
                         dgvPictureList.Rows[dgvPictureList.RowCount - 1].Cells[0].Value = nudTextCFont.Value++;
                     }
                 }
@@ -475,7 +475,7 @@ namespace RenbeNix
                         MessageBox.Show("small fonts only  sustaim space of  less than 128k");
                         return;
                     }
-                    byte[] data2 = new byte[(index <= 31 ? 0x20000 : 0x100000) - (int)buffer.Length];
+                    byte[] data2 = new byte[(index <= 31 ? 0x20000 : 0x100000) - buffer.Length];
                     if (index <= 31 && buffer.Length < 0x200000 / 16)
                     {
                         for (int k = 2; k < 0x200000 / 16 - buffer.Length; k++)
@@ -485,7 +485,7 @@ namespace RenbeNix
                     }
                     else
                     {
-                        for (int k = 2; k < 0x100000 - (int)buffer.Length; k++)
+                        for (int k = 2; k < 0x100000 - buffer.Length; k++)
                         {
                             data2[k] = 0xff;
                         }
@@ -889,14 +889,14 @@ namespace RenbeNix
                 if (this.cboSerialName.SelectedIndex < 1)
                     return;
 
-                if ((comBTN.Text.ToString() == "打开串口") || (comBTN.Text.ToString() == "Open Port"))
+                if ((comBTN.Text == "打开串口") || (comBTN.Text == "Open Port"))
                 {
                     this.comBTN.Text = "Close Port";
                     try
                     {
                         if (!spMain.IsOpen)
                         {
-                            this.spMain.PortName = this.cboSerialName.Text.ToString();
+                            this.spMain.PortName = this.cboSerialName.Text;
                             if (Convert.ToInt32(cboSerialBaud.Text) == 921600)
                             {
                                 CurrBaudRate = 900000;
@@ -958,7 +958,7 @@ namespace RenbeNix
                 SendFont = true;
                 string path = dgvPictureList.Rows[i].Cells[1].Value.ToString();
                 int index = System.Convert.ToInt16(dgvPictureList.Rows[i].Cells[0].Value.ToString());
-                this.Invoke(new MethodInvoker(delegate { nudTextCFont.Value = System.Convert.ToInt16(index.ToString()); }));
+                this.Invoke(new MethodInvoker(delegate { nudTextCFont.Value = index; }));
                 SetLabel2("Response Waiting");
                 SetLabel3("Hint : Send file which is position:[" + index.ToString() + "]");
                 FileStream myFileStream = File.OpenRead(path);     //加载文件
