@@ -315,8 +315,6 @@ namespace RenbeNix
                 dgvPictureList.Rows.Add(t.FileNames.Length);
                 for (int i = 0; i < t.FileNames.Length; i++)
                 {
-                    string[] itemstring = t.FileNames[i].Split('\\');
-                    string[] itembit = itemstring[itemstring.Length - 1].Split('_');
                     dgvPictureList.Rows[index + i].Cells[0].Value = nudTextCFont.Value;
                     dgvPictureList.Rows[index + i].Cells[1].Value = t.FileNames[i];
                     nudTextCFont.Value++;
@@ -326,9 +324,8 @@ namespace RenbeNix
             {//多选
                 //首先获取文件夹下的 所有文件名
                 string[] strfilename = Directory.GetFiles(strPath);
-                foreach (string strfilename1 in strfilename)
+                foreach (string StrFile in strfilename)
                 {
-                    string StrFile = strfilename1;
                     int num = StrFile.LastIndexOf(Path.DirectorySeparatorChar);
                     string str_name = StrFile.Substring(num + 1);//把文件名赋值给这个变量，但不带路径
 
@@ -452,7 +449,6 @@ namespace RenbeNix
                 byte[] buffer = new byte[myFileStream.Length];
                 int cchunk = 0;
                 long len = buffer.LongLength;
-                string num1 = Convert.ToString((int)nudTextCFont.Value, 16);
                 List<byte[]> datalist = new List<byte[]>();
                 datalist.Capacity = 28;
                 while (len > 0)
@@ -550,7 +546,6 @@ namespace RenbeNix
                         }
                         else
                         {
-                            CRC16 c = new CRC16();
                             while (fontcheck)
                             {
                                 Thread.Sleep(200);
@@ -828,13 +823,6 @@ namespace RenbeNix
                     pn.Clear();
                     return;
                 }
-                try
-                {
-                }
-                catch
-                {
-                    pn.Clear();
-                }
 
             }
         }
@@ -966,7 +954,6 @@ namespace RenbeNix
                 int num = 0;
                 int cchunk = 0;
                 long len = buffer.LongLength;
-                string num1 = Convert.ToString((int)nudTextCFont.Value, 16);
                 List<byte[]> datalist = new List<byte[]>();
                 datalist.Capacity = 28;
                 while (len > 0)           //读取文件
