@@ -805,7 +805,7 @@ namespace RenbeNix
                         {
                             newdata[i] = pn[i];
                         }
-                        SetLabel2(System.Text.Encoding.Default.GetString(newdata) + "\n");
+                        SetNote(System.Text.Encoding.Default.GetString(newdata) + "\n");
                         pn.Clear();
                     }
                     else if (pn[0] == 0x2a && pn[1] == 0x2a)
@@ -816,7 +816,7 @@ namespace RenbeNix
                         {
                             newdata[i] = pn[i];
                         }
-                        SetLabel2(System.Text.Encoding.Default.GetString(newdata) + "\n");
+                        SetNote(System.Text.Encoding.Default.GetString(newdata) + "\n");
                         pn.Clear();
                     }
 
@@ -839,11 +839,11 @@ namespace RenbeNix
             if (this.cboSerialName.Items.Count > 1)
                 this.cboSerialName.SelectedIndex = 1;
         }
-        private void SetLabel2(string value)
+        private void SetNote(string value)
         {
             if (this.InvokeRequired)
             {
-                DisLabText c = new DisLabText(SetLabel2);
+                DisLabText c = new DisLabText(SetNote);
                 this.Invoke(c, new object[] { value });
             }
             else
@@ -947,7 +947,7 @@ namespace RenbeNix
                 string path = dgvPictureList.Rows[i].Cells[1].Value.ToString();
                 int index = System.Convert.ToInt16(dgvPictureList.Rows[i].Cells[0].Value.ToString());
                 this.Invoke(new MethodInvoker(delegate { nudTextCFont.Value = index; }));
-                SetLabel2("Response Waiting");
+                SetNote("Response Waiting");
                 SetLabel3("Hint : Send file which is position:[" + index.ToString() + "]");
                 FileStream myFileStream = File.OpenRead(path);     //加载文件
                 byte[] buffer = new byte[myFileStream.Length]; //创建字符串给字符串赋文件的值
@@ -1037,7 +1037,7 @@ namespace RenbeNix
                             else
                             {
                                 SendFont = false;
-                                SetLabel2("Response Waiting");
+                                SetNote("Response Waiting");
                                 SetLabel3("Hint :");
                                 MessageBox.Show("Terminal is unresponse,please try downloading again", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -1049,7 +1049,7 @@ namespace RenbeNix
                 System.Threading.Thread.Sleep(1500);
             }
             SendFont = false;
-            SetLabel2("Response Waiting");
+            SetNote("Response Waiting");
             SetLabel3("Hint :");
             MessageBox.Show("Font file delivery finished", "congratulations", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
