@@ -948,7 +948,7 @@ namespace RenbeNix
                 int index = System.Convert.ToInt16(dgvPictureList.Rows[i].Cells[0].Value.ToString());
                 this.Invoke(new MethodInvoker(delegate { nudTextCFont.Value = index; }));
                 SetNote("Response Waiting");
-                SetLabel3("Hint : Send file which is position:[" + index.ToString() + "]");
+                SetHint("Hint : Send file which is position:[" + index.ToString() + "]");
                 FileStream myFileStream = File.OpenRead(path);     //加载文件
                 byte[] buffer = new byte[myFileStream.Length]; //创建字符串给字符串赋文件的值
                 int num = 0;
@@ -1038,7 +1038,7 @@ namespace RenbeNix
                             {
                                 SendFont = false;
                                 SetNote("Response Waiting");
-                                SetLabel3("Hint :");
+                                SetHint("Hint :");
                                 MessageBox.Show("Terminal is unresponse,please try downloading again", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                                 return;
@@ -1050,14 +1050,14 @@ namespace RenbeNix
             }
             SendFont = false;
             SetNote("Response Waiting");
-            SetLabel3("Hint :");
+            SetHint("Hint :");
             MessageBox.Show("Font file delivery finished", "congratulations", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
-        private void SetLabel3(string value)//线程带参数
+        private void SetHint(string value)//线程带参数
         {
             if (this.InvokeRequired)
             {
-                DisLab_FontText c = new DisLab_FontText(SetLabel3);
+                DisLab_FontText c = new DisLab_FontText(SetHint);
                 this.Invoke(c, new object[] { value });
             }
             else
