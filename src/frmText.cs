@@ -17,7 +17,7 @@ namespace RenbeNix
         internal bool fileselAll = false;
         internal bool fontcheck = false; //字库校验中
         internal bool fontsend = false;//字模发送中
-        internal List<byte> pn = new List<byte>(3200);//缓存，用于字库下载时候的CRC校验返回接收
+        internal List<byte> received = new List<byte>(3200);//缓存，用于字库下载时候的CRC校验返回接收
         bool SendFont = false;//字库下载标记
         int CurrBaudRate = 900000; //900000
 
@@ -761,7 +761,7 @@ namespace RenbeNix
             int[] dataar = new int[buf.Length];
             for (int n = 0; n < buf.Length; n++)
             {
-                pn.Add(buf[n]);
+                received.Add(buf[n]);
                 dataar[n] = buf[n]; //方便Switch调试
                 //以<结尾根据固定格式读取   
                 if (buf[n] == 0x3c)
@@ -769,19 +769,19 @@ namespace RenbeNix
                     if (dataar[n] == 0x3c)
                     {
                         byte[] getData;
-                        switch (pn.Count > 1 ? pn[1] : -1)
+                        switch (received.Count > 1 ? received[1] : -1)
                         {
                             case 0x00:
-                                if (pn.Count < 12)
+                                if (received.Count < 12)
                                     break;
                                 getData = new byte[4];
-                                getData[0] = pn[5];
-                                getData[1] = pn[6];
-                                getData[2] = pn[7];
-                                getData[3] = pn[8];
-                                byte mode1 = pn[9];
-                                byte mode2 = pn[10];
-                                byte mode3 = pn[11];
+                                getData[0] = received[5];
+                                getData[1] = received[6];
+                                getData[2] = received[7];
+                                getData[3] = received[8];
+                                byte mode1 = received[9];
+                                byte mode2 = received[10];
+                                byte mode3 = received[11];
                                 MessageBox.Show("Terminal software version:" + System.Text.Encoding.Default.GetString(getData)
                                     + "\nDisplay screen config mode:0x" + mode1.ToString("X2")
                                     + "\nTouchscreen config mode:0x" + mode3.ToString("X2"), "Communicate SUCCESSFUL!",
@@ -793,34 +793,34 @@ namespace RenbeNix
                             default:
                                 break;
                         }
-                        pn.Clear();
+                        received.Clear();
                     }
                 }
                 if (dataar[n] == 0x0a && n > 3 && SendFont)
                 {
-                    if (pn[0] == 0x50 && pn[1] == 0x6c)
+                    if (received[0] == 0x50 && received[1] == 0x6c)
                     {
-                        byte[] newdata = new byte[pn.Count];
-                        for (int i = 0; i < pn.Count - 2; i++)
+                        byte[] newdata = new byte[received.Count];
+                        for (int i = 0; i < received.Count - 2; i++)
                         {
-                            newdata[i] = pn[i];
+                            newdata[i] = received[i];
                         }
                         SetNote(System.Text.Encoding.Default.GetString(newdata) + "\n");
-                        pn.Clear();
+                        received.Clear();
                     }
-                    else if (pn[0] == 0x2a && pn[1] == 0x2a)
+                    else if (received[0] == 0x2a && received[1] == 0x2a)
                     {
-                        byte[] newdata = new byte[pn.Count];
+                        byte[] newdata = new byte[received.Count];
                         SendFont = false;
-                        for (int i = 0; i < pn.Count; i++)
+                        for (int i = 0; i < received.Count; i++)
                         {
-                            newdata[i] = pn[i];
+                            newdata[i] = received[i];
                         }
                         SetNote(System.Text.Encoding.Default.GetString(newdata) + "\n");
-                        pn.Clear();
+                        received.Clear();
                     }
 
-                    pn.Clear();
+                    received.Clear();
                     return;
                 }
 
