@@ -940,7 +940,7 @@ namespace RenbeNix
         }
         private void bwFontSend_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            int asd = 0;
+            int bytesSent = 0;
             for (int i = 0; i <= dgvPictureList.RowCount - 1; i++)
             {//多选字体
                 SendFont = true;
@@ -1020,7 +1020,7 @@ namespace RenbeNix
                             if (lblTextCNote.Text.Substring(0, 2) == "Pl")
                             {
                                 spMainSend(datalist[n], "", false);
-                                asd += datalist[n].Length;
+                                bytesSent += datalist[n].Length;
                                 this.Invoke(new MethodInvoker(delegate { nudTextCFont.Value++; })); //反馈后自增 下一字体编号  
                                 num = 0;
                                 while (SendFont)
