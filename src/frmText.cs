@@ -420,7 +420,7 @@ namespace RenbeNix
         private void button1_Click(object sender, EventArgs e)
         {
             int index = 0;
-            int nume2 = 0;
+            int waitCount = 0;
             for (int i = 0; i < dgvPictureList.RowCount; i++)
             {
                 string path = dgvPictureList.Rows[i].Cells[1].Value.ToString();
@@ -492,11 +492,11 @@ namespace RenbeNix
                     while (fontcheck)
                     {
                         Thread.Sleep(200);
-                        if (nume2 > 55)
+                        if (waitCount > 55)
                         {
                             break;
                         }
-                        nume2++;
+                        waitCount++;
                     }
                     if (fontcheck == true)
                     {
@@ -549,11 +549,11 @@ namespace RenbeNix
                             while (fontcheck)
                             {
                                 Thread.Sleep(200);
-                                if (nume2 > 55)
+                                if (waitCount > 55)
                                 {
                                     break;
                                 }
-                                nume2++;
+                                waitCount++;
                             }
                             if (fontcheck == true)
                             {
